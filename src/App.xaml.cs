@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace MivaNia
+{
+    public partial class App : Application
+    {
+    }
+}
